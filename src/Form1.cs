@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace Analog1
